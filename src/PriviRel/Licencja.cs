@@ -33,8 +33,8 @@ namespace elmeTia
             //
             string plik;
             bool odkoduj = false;
-            if (File.Exists(Application.StartupPath + @"\licencja.txt"))
-                plik = Application.StartupPath + @"\licencja.txt";
+            if (File.Exists(Path.Combine(Application.StartupPath, "licencja.txt")))
+                plik = Path.Combine(Application.StartupPath, "licencja.txt");
             else
             {
                 OpenFileDialog ofd = new OpenFileDialog();
@@ -106,7 +106,7 @@ namespace elmeTia
             // Skopiowanie licencji
             //
             if (odkoduj)
-                File.Copy(plik, Application.StartupPath + @"\licencja.txt");
+                File.Copy(plik, Path.Combine(Application.StartupPath, "licencja.txt"));
 
             return 1;
         }

@@ -58,7 +58,7 @@ namespace elmeTia
             if (start)
             {
                 FileInfo i;
-                i = new FileInfo(Environment.GetFolderPath(Environment.SpecialFolder.CommonApplicationData) + @"\InsERT\InsERT GT\Subiekt.xml");
+                i = new FileInfo(Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.CommonApplicationData), "InsERT", "InsERT GT", "Subiekt.xml"));
 
                 if (i.Exists)
                 {
@@ -71,7 +71,7 @@ namespace elmeTia
                     Cl_Wspolna.Komunikat("Nie znaleziono pliku Subiekt.xml.\nProszę go wskazać\nlub wprowadzić dane serwera ręcznie.");
 
                     OpenFileDialog ofdXML = new OpenFileDialog();
-                    ofdXML.InitialDirectory = Environment.GetFolderPath(Environment.SpecialFolder.CommonApplicationData) + @"\InsERT\InsERT GT\";
+                    ofdXML.InitialDirectory = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.CommonApplicationData), "InsERT", "InsERT GT");
                     ofdXML.Filter = "Pliki XML (*.xml)|*.xml";
                     ofdXML.Title = "Wskaż plik Subiekt.xml";
                     ofdXML.RestoreDirectory = true;
@@ -266,7 +266,7 @@ namespace elmeTia
 
                     try
                     {
-                        string plik = Application.StartupPath + "\\" + plikConfig;
+                        string plik = Path.Combine(Application.StartupPath, plikConfig);
                         FileStream fs = new FileStream(plik, FileMode.Open, FileAccess.ReadWrite, FileShare.ReadWrite);
 
                         XmlDocument doc = new XmlDocument();
@@ -310,7 +310,7 @@ namespace elmeTia
                             sqlConnection1.ConnectionString = polaczenie.ToString();
                             SqlCommand co = sqlConnection1.CreateCommand();
                             co.CommandType = CommandType.Text;
-                            co.CommandText = DecryptFile(Application.StartupPath + "\\" + plikSQL);
+                            co.CommandText = DecryptFile(Path.Combine(Application.StartupPath, plikSQL));
                             sqlConnection1.Open();
                             co.ExecuteNonQuery();
                         }

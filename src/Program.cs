@@ -1,0 +1,34 @@
+using System;
+using System.Windows.Forms;
+using elmeTia;
+
+namespace KomunikacjaLANROREX
+{
+    static class Program
+    {
+        /// <summary>
+        /// Punkt wejścia programu
+        /// </summary>
+        [STAThread]
+        static void Main()
+        {
+            Application.EnableVisualStyles();
+            Application.SetCompatibleTextRenderingDefault(false);
+
+            string ciagPolaczenia = Properties.Settings.Default.SubiektConnectionString;
+
+            if (Properties.Settings.Default.Start)
+            {
+                Application.Run(new Cl_Start2(string.Empty, "KomunikacjaLANROREX.exe.config", true, ciagPolaczenia));
+                return;
+            }
+
+            int wynik = new Cl_Licencja2(ciagPolaczenia, "KomunikacjaLANROREX").Kontrola();
+            if (wynik != 1)
+            {
+                Cl_Wspolna.Blad("Brak ważnej licencji programu (kod " + wynik + ").\nProgram zostanie zamknięty.");
+                return;
+            }
+        }
+    }
+}
