@@ -10,15 +10,12 @@ namespace KomunikacjaLANROREX {
         ///</summary>
         public partial class zamowienieDataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
             
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
             public event zamowienieRowChangeEventHandler zamowienieRowChanged;
             
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
             public event zamowienieRowChangeEventHandler zamowienieRowDeleting;
             
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
             public event zamowienieRowChangeEventHandler zamowienieRowDeleted;
             

@@ -266,8 +266,8 @@ namespace KomunikacjaLANROREX {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
             protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanged(e);
-                if ((this.fakturaTIMRowChangedEvent != null)) {
-                    this.fakturaTIMRowChangedEvent(this, new fakturaTIMRowChangeEvent(((fakturaTIMRow)(e.Row)), e.Action));
+                if ((this.fakturaTIMRowChanged != null)) {
+                    this.fakturaTIMRowChanged(this, new fakturaTIMRowChangeEvent(((fakturaTIMRow)(e.Row)), e.Action));
                 }
             }
             
@@ -275,8 +275,8 @@ namespace KomunikacjaLANROREX {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
             protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanging(e);
-                if ((this.fakturaTIMRowChangingEvent != null)) {
-                    this.fakturaTIMRowChangingEvent(this, new fakturaTIMRowChangeEvent(((fakturaTIMRow)(e.Row)), e.Action));
+                if ((this.fakturaTIMRowChanging != null)) {
+                    this.fakturaTIMRowChanging(this, new fakturaTIMRowChangeEvent(((fakturaTIMRow)(e.Row)), e.Action));
                 }
             }
             
@@ -284,8 +284,8 @@ namespace KomunikacjaLANROREX {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
             protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleted(e);
-                if ((this.fakturaTIMRowDeletedEvent != null)) {
-                    this.fakturaTIMRowDeletedEvent(this, new fakturaTIMRowChangeEvent(((fakturaTIMRow)(e.Row)), e.Action));
+                if ((this.fakturaTIMRowDeleted != null)) {
+                    this.fakturaTIMRowDeleted(this, new fakturaTIMRowChangeEvent(((fakturaTIMRow)(e.Row)), e.Action));
                 }
             }
             
@@ -293,8 +293,8 @@ namespace KomunikacjaLANROREX {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
             protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleting(e);
-                if ((this.fakturaTIMRowDeletingEvent != null)) {
-                    this.fakturaTIMRowDeletingEvent(this, new fakturaTIMRowChangeEvent(((fakturaTIMRow)(e.Row)), e.Action));
+                if ((this.fakturaTIMRowDeleting != null)) {
+                    this.fakturaTIMRowDeleting(this, new fakturaTIMRowChangeEvent(((fakturaTIMRow)(e.Row)), e.Action));
                 }
             }
             

@@ -441,14 +441,6 @@ namespace KomunikacjaLANROREX {
             
             private global::System.Data.DataColumn columnPackItemUnitOfMeasure;
             
-            private fakturaPozycjaRowChangeEventHandler fakturaPozycjaRowChanging;
-            
-            private fakturaPozycjaRowChangeEventHandler fakturaPozycjaRowChanged;
-            
-            private fakturaPozycjaRowChangeEventHandler fakturaPozycjaRowDeleting;
-            
-            private fakturaPozycjaRowChangeEventHandler fakturaPozycjaRowDeleted;
-            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public fakturaPozycjaDataTable() {
                 this.TableName = "fakturaPozycja";
