@@ -29,6 +29,8 @@ namespace KomunikacjaLANROREX
                 Cl_Wspolna.Blad("Brak ważnej licencji programu (kod " + wynik + ").\nProgram zostanie zamknięty.");
                 return;
             }
+
+            new Frm_Parametry().ShowDialog();
         }
     }
 }

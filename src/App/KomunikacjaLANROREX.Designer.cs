@@ -10,7 +10,7 @@ namespace KomunikacjaLANROREX {
     /// <summary>
     ///Represents a strongly typed in-memory cache of data.
     ///</summary>
-    public partial class SubiektDataSet : DataSet {
+    public partial class SubiektDataSet : global::System.Data.DataSet {
         /// <summary>
         ///Represents strongly named DataRow class.
         ///</summary>

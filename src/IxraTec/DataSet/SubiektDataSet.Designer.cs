@@ -532,32 +532,32 @@ namespace KomunikacjaLANROREX {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanged(e);
-                if ((this.q != null)) {
-                    this.q(this, new sl_FormaPlatnosciRowChangeEvent(((sl_FormaPlatnosciRow)(e.Row)), e.Action));
+                if ((this.sl_FormaPlatnosciRowChanged != null)) {
+                    this.sl_FormaPlatnosciRowChanged(this, new sl_FormaPlatnosciRowChangeEvent(((sl_FormaPlatnosciRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanging(e);
-                if ((this.p != null)) {
-                    this.p(this, new sl_FormaPlatnosciRowChangeEvent(((sl_FormaPlatnosciRow)(e.Row)), e.Action));
+                if ((this.sl_FormaPlatnosciRowChanging != null)) {
+                    this.sl_FormaPlatnosciRowChanging(this, new sl_FormaPlatnosciRowChangeEvent(((sl_FormaPlatnosciRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleted(e);
-                if ((this.s != null)) {
-                    this.s(this, new sl_FormaPlatnosciRowChangeEvent(((sl_FormaPlatnosciRow)(e.Row)), e.Action));
+                if ((this.sl_FormaPlatnosciRowDeleted != null)) {
+                    this.sl_FormaPlatnosciRowDeleted(this, new sl_FormaPlatnosciRowChangeEvent(((sl_FormaPlatnosciRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleting(e);
-                if ((this.r != null)) {
-                    this.r(this, new sl_FormaPlatnosciRowChangeEvent(((sl_FormaPlatnosciRow)(e.Row)), e.Action));
+                if ((this.sl_FormaPlatnosciRowDeleting != null)) {
+                    this.sl_FormaPlatnosciRowDeleting(this, new sl_FormaPlatnosciRowChangeEvent(((sl_FormaPlatnosciRow)(e.Row)), e.Action));
                 }
             }
             
