@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Concurrent;
 using System.Collections.Generic;
 using System.Linq;
 using System.Reflection;
@@ -25,6 +26,18 @@ namespace KomunikacjaLANROREX.Tests
             okno.Controls.OfType<Button>().First(b => b.Text == przycisk).PerformClick();
         }
 
+        /// <summary>A control or field of the program's form, as the designer named it.</summary>
+        public static T Pole<T>(object obiekt, string nazwa)
+        {
+            return (T)obiekt.GetType().GetField(nazwa, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(obiekt);
+        }
+
+        /// <summary>Clicks a link or button of the form: runs the handler its designer joined to the click.</summary>
+        public static void Kliknij(Form okno, string obsluga)
+        {
+            okno.GetType().GetMethod(obsluga, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(okno, new object[] { null, null });
+        }
+
         /// <summary>Types a file's path into an open file dialog and presses Open.</summary>
         public static void Wskaz(Form dialog, string plik)
         {
@@ -32,13 +45,26 @@ namespace KomunikacjaLANROREX.Tests
             Nacisnij(dialog, "Open");
         }
 
-        /// <summary>Runs the program's code on a UI thread; returns the texts of the windows that opened, in order.</summary>
+        // One UI thread for every test, as the program has: Mono's WindowsFormsSynchronizationContext posts
+        // (BackgroundWorker's completion among them) to the thread that first used it.
+        static readonly BlockingCollection<Action> praca = new BlockingCollection<Action>();
+
+        static Okna()
+        {
+            var watek = new Thread(() => { foreach (Action zadanie in praca.GetConsumingEnumerable()) zadanie(); });
+            watek.IsBackground = true;
+            watek.SetApartmentState(ApartmentState.STA);
+            watek.Start();
+        }
+
+        /// <summary>Runs the program's code on the UI thread; returns the texts of the windows that opened, in order.</summary>
         public static List<string> Uruchom(Action program, Action<Form> odpowiedz)
         {
             var widziane = new List<Form>();
             var teksty = new List<string>();
             Exception blad = null;
-            var watek = new Thread(() =>
+            var koniec = new ManualResetEventSlim();
+            praca.Add(() =>
             {
                 var zegar = new System.Windows.Forms.Timer { Interval = 200 };
                 zegar.Tick += (s, e) =>
@@ -47,17 +73,19 @@ namespace KomunikacjaLANROREX.Tests
                     {
                         widziane.Add(okno);
                         teksty.Add(Tekst(okno));
-                        odpowiedz(okno);
+                        okno.BeginInvoke((Action)(() =>
+                        {
+                            try { odpowiedz(okno); }
+                            catch (Exception ex) { blad = blad ?? ex; okno.Close(); }
+                        }));
                     }
                 };
                 zegar.Start();
                 try { program(); }
-                catch (Exception ex) { blad = ex; }
-                finally { zegar.Dispose(); }
+                catch (Exception ex) { blad = blad ?? ex; }
+                finally { zegar.Dispose(); koniec.Set(); }
             });
-            watek.SetApartmentState(ApartmentState.STA);
-            watek.Start();
-            if (!watek.Join(TimeSpan.FromSeconds(60)))
+            if (!koniec.Wait(TimeSpan.FromSeconds(60)))
                 throw new TimeoutException(string.Join(" | ", teksty));
             if (blad != null)
                 throw new Exception(blad.Message, blad);
