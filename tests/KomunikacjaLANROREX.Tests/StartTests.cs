@@ -1,3 +1,4 @@
+using System.Data.SqlClient;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
@@ -42,6 +43,8 @@ namespace KomunikacjaLANROREX.Tests
             Assert.Contains("FirmaTest", firmy.Items.Cast<string>());
             Assert.Contains("Subiekt", firmy.Items.Cast<string>());
             Assert.DoesNotContain("Pusta", firmy.Items.Cast<string>());
+            SqlConnection.ClearAllPools();
+            Baza.Wykonaj("master", "DROP DATABASE \"FirmaTest\" WITH (FORCE)", "DROP DATABASE \"Pusta\" WITH (FORCE)");
         }
 
         [Fact]
