@@ -1,4 +1,5 @@
 using System;
+using System.Configuration;
 using System.Windows.Forms;
 using elmeTia;
 
@@ -14,6 +15,11 @@ namespace KomunikacjaLANROREX
         {
             Application.EnableVisualStyles();
             Application.SetCompatibleTextRenderingDefault(false);
+
+            // Mono nie czyta ustawienia typu ConnectionString z sekcji connectionStrings pliku konfiguracyjnego
+            ConnectionStringSettings polaczenie = ConfigurationManager.ConnectionStrings["KomunikacjaLANROREX.Properties.Settings.SubiektConnectionString"];
+            if (polaczenie != null)
+                Properties.Settings.Default["SubiektConnectionString"] = polaczenie.ConnectionString;
 
             string ciagPolaczenia = Properties.Settings.Default.SubiektConnectionString;
 
