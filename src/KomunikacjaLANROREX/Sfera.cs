@@ -61,18 +61,18 @@ namespace elmeTia
                 string login = "";
                 string haslo = "";
 
-                MatchCollection matchCol = Regex.Matches(subConnectionString.ToLower(), "initial catalog=(?<baza>.*?);");
+                MatchCollection matchCol = Regex.Matches(subConnectionString, "initial catalog=(?<baza>.*?)(;|$)", RegexOptions.IgnoreCase);
                 foreach (Match findClientID in matchCol) baza = findClientID.Groups["baza"].Value;
 
-                matchCol = Regex.Matches(subConnectionString.ToLower(), "user id=(?<login>.*?);");
+                matchCol = Regex.Matches(subConnectionString, "user id=(?<login>.*?)(;|$)", RegexOptions.IgnoreCase);
                 foreach (Match findClientID in matchCol) login = findClientID.Groups["login"].Value;
 
-                matchCol = Regex.Matches(subConnectionString.ToLower(), "password=(?<haslo>.*?)(;|$)");
+                matchCol = Regex.Matches(subConnectionString, "password=(?<haslo>.*?)(;|$)", RegexOptions.IgnoreCase);
                 foreach (Match findClientID in matchCol) haslo = findClientID.Groups["haslo"].Value;
                 #endregion
                 #region Generowanie parametrów połączenia
 
-                if (subConnectionString.ToLower().Contains("persist security info=true")) ogt.Autentykacja = AutentykacjaEnum.gtaAutentykacjaMieszana;
+                if (subConnectionString.ToLower().Contains("persist security info=true") || login != "") ogt.Autentykacja = AutentykacjaEnum.gtaAutentykacjaMieszana;
                 else ogt.Autentykacja = AutentykacjaEnum.gtaAutentykacjaWindows;
 
                 ogt.Baza = baza;
@@ -117,18 +117,18 @@ namespace elmeTia
                 string login = "";
                 string haslo = "";
 
-                MatchCollection matchCol = Regex.Matches(subConnectionString.ToLower(), "initial catalog=(?<baza>.*?);");
+                MatchCollection matchCol = Regex.Matches(subConnectionString, "initial catalog=(?<baza>.*?)(;|$)", RegexOptions.IgnoreCase);
                 foreach (Match findClientID in matchCol) baza = findClientID.Groups["baza"].Value;
 
-                matchCol = Regex.Matches(subConnectionString.ToLower(), "user id=(?<login>.*?);");
+                matchCol = Regex.Matches(subConnectionString, "user id=(?<login>.*?)(;|$)", RegexOptions.IgnoreCase);
                 foreach (Match findClientID in matchCol) login = findClientID.Groups["login"].Value;
 
-                matchCol = Regex.Matches(subConnectionString.ToLower(), "password=(?<haslo>.*?)(;|$)");
+                matchCol = Regex.Matches(subConnectionString, "password=(?<haslo>.*?)(;|$)", RegexOptions.IgnoreCase);
                 foreach (Match findClientID in matchCol) haslo = findClientID.Groups["haslo"].Value;
                 #endregion
                 #region Generowanie parametrów połączenia
 
-                if (subConnectionString.ToLower().Contains("persist security info=true")) ogt.Autentykacja = AutentykacjaEnum.gtaAutentykacjaMieszana;
+                if (subConnectionString.ToLower().Contains("persist security info=true") || login != "") ogt.Autentykacja = AutentykacjaEnum.gtaAutentykacjaMieszana;
                 else ogt.Autentykacja = AutentykacjaEnum.gtaAutentykacjaWindows;
 
                 ogt.Baza = baza;

@@ -101,6 +101,8 @@ namespace elmeTia
                         o.Read();
                     }
                 }
+
+                o.Close();
             }
             else
             {
@@ -185,6 +187,8 @@ namespace elmeTia
                         "WHERE databasepropertyex( name, 'status' ) = 'ONLINE' " +
                         "ORDER BY name";
 
+            SqlConnection innerConn = null;
+
             try
             {
                 sqlConnection1.Open();
@@ -192,7 +196,7 @@ namespace elmeTia
 
                 while (reader.Read())
                 {
-                    SqlConnection innerConn = new SqlConnection(sqlConnection1.ConnectionString);
+                    innerConn = new SqlConnection(sqlConnection1.ConnectionString);
                     SqlCommand innerComm = innerConn.CreateCommand();
                     innerComm.CommandType = CommandType.Text;
                     innerComm.CommandText = "if exists(SELECT " +
@@ -237,6 +241,7 @@ namespace elmeTia
             }
             finally
             {
+                if (innerConn != null) innerConn.Close();
                 if (sqlConnection1.State == ConnectionState.Open) sqlConnection1.Close();
             }
         }
@@ -264,10 +269,12 @@ namespace elmeTia
 
                     polaczenie.Append(";Connect Timeout=180");
 
+                    FileStream fs = null, fsOut = null;
+
                     try
                     {
                         string plik = Path.Combine(Application.StartupPath, plikConfig);
-                        FileStream fs = new FileStream(plik, FileMode.Open, FileAccess.ReadWrite, FileShare.ReadWrite);
+                        fs = new FileStream(plik, FileMode.Open, FileAccess.ReadWrite, FileShare.ReadWrite);
 
                         XmlDocument doc = new XmlDocument();
                         doc.XmlResolver = null;
@@ -293,7 +300,7 @@ namespace elmeTia
                             }
                         }
 
-                        FileStream fsOut = new FileStream(plik, FileMode.Truncate, FileAccess.ReadWrite, FileShare.ReadWrite);
+                        fsOut = new FileStream(plik, FileMode.Truncate, FileAccess.ReadWrite, FileShare.ReadWrite);
                         doc.Save(fsOut);
                         fsOut.Close();
                     }
@@ -301,6 +308,11 @@ namespace elmeTia
                     {
                         Cl_Wspolna.Blad(f.Message);
                         return;
+                    }
+                    finally
+                    {
+                        if (fs != null) fs.Close();
+                        if (fsOut != null) fsOut.Close();
                     }
 
                     if (plikSQL != string.Empty)
@@ -317,6 +329,7 @@ namespace elmeTia
                         catch (Exception f)
                         {
                             Cl_Wspolna.Blad(f.Message);
+                            return;
                         }
                         finally
                         {
@@ -334,6 +347,8 @@ namespace elmeTia
 
         private string DecryptFile(string inputFile)
         {
+            FileStream fs = null;
+
             try
             {
                 TripleDESCryptoServiceProvider DES = new TripleDESCryptoServiceProvider();
@@ -342,7 +357,7 @@ namespace elmeTia
                 DES.Key = key;
                 byte[] iv = { 1, 2, 3, 4, 5, 6, 7, 8 };
                 DES.IV = iv;
-                FileStream fs = new FileStream(inputFile, FileMode.Open, FileAccess.Read);
+                fs = new FileStream(inputFile, FileMode.Open, FileAccess.Read);
                 CryptoStream cryptStream = new CryptoStream(fs, DES.CreateDecryptor(DES.Key, DES.IV), CryptoStreamMode.Read);
                 StreamReader reader = new StreamReader(cryptStream, Encoding.GetEncoding(1250));
                 string sOutput = reader.ReadToEnd();
@@ -354,6 +369,10 @@ namespace elmeTia
             catch (Exception ex)
             {
                 Cl_Wspolna.Blad(ex.Message);
+            }
+            finally
+            {
+                if (fs != null) fs.Close();
             }
 
             return string.Empty;

@@ -36,5 +36,19 @@ namespace KomunikacjaLANROREX.Tests
             Assert.Null(sfera.sub);
             Assert.Equal(1, sfera.Polacz("Data Source=inny;Initial Catalog=inna;Integrated Security=True", "Szef", ""));
         }
+
+        [Fact]
+        public void PolaczTakesSqlLoginFromKeysInAnyOrder()
+        {
+            var sfera = new Cl_SferaGT1();
+            GT gt = Gestor(sfera);
+            Assert.Equal(0, sfera.Polacz("Data Source=serwer;User ID=jan;Password=TajneHaslo;Initial Catalog=Firma", "Szef", ""));
+            Assert.Equal(new[] { "Firma", "jan", "TajneHaslo" }, new[] { gt.Baza, gt.Uzytkownik, gt.UzytkownikHaslo });
+            Assert.Equal(AutentykacjaEnum.gtaAutentykacjaMieszana, gt.Autentykacja);
+
+            sfera.Rozlacz();
+            Assert.Equal(0, sfera.Polacz("Data Source=serwer;Initial Catalog=firma;Password=tajne;User ID=jan", "Szef", "", 1));
+            Assert.Equal("jan", gt.Uzytkownik);
+        }
     }
 }

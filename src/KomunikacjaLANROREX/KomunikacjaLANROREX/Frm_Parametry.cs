@@ -205,6 +205,7 @@ namespace KomunikacjaLANROREX
 
             }
 
+            errorProvider1.SetError(frintILNOdbiorcy, "");
             if (frbitILNZPolaWlasnego.Checked == true)
             {
                 if (frintILNOdbiorcy.SelectedIndex == 0)
