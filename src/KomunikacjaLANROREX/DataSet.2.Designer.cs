@@ -502,13 +502,13 @@ namespace KomunikacjaLANROREX {
 
             private global::System.Data.DataColumn columnza_nr_tel_sprzed;
 
-            private zamowienieRowChangeEventHandler ei;
+            private zamowienieRowChangeEventHandler zamowienieRowChangingEvent;
 
-            private zamowienieRowChangeEventHandler ej;
+            private zamowienieRowChangeEventHandler zamowienieRowChangedEvent;
 
-            private zamowienieRowChangeEventHandler ek;
+            private zamowienieRowChangeEventHandler zamowienieRowDeletingEvent;
 
-            private zamowienieRowChangeEventHandler el;
+            private zamowienieRowChangeEventHandler zamowienieRowDeletedEvent;
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public zamowienieDataTable() {

@@ -449,14 +449,6 @@ namespace KomunikacjaLANROREX {
             private global::System.Data.DataColumn columnfaktura_id;
             
             private global::System.Data.DataColumn columnOrderLineNumber;
-
-            private DataSetTIM.fakturaPozycjaTIMRowChangeEventHandler fakturaPozycjaTIMRowChangingEvent;
-
-            private DataSetTIM.fakturaPozycjaTIMRowChangeEventHandler fakturaPozycjaTIMRowChangedEvent;
-            
-            private DataSetTIM.fakturaPozycjaTIMRowChangeEventHandler fakturaPozycjaTIMRowDeletingEvent;
-            
-            private DataSetTIM.fakturaPozycjaTIMRowChangeEventHandler fakturaPozycjaTIMRowDeletedEvent;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]

@@ -57,33 +57,33 @@ namespace KomunikacjaLANROREX
             public event DataSet.zamowienieRowChangeEventHandler zamowienieRowChanging
             {
                 [MethodImpl(MethodImplOptions.Synchronized)]
-                add { this.ei += value; }
+                add { this.zamowienieRowChangingEvent += value; }
                 [MethodImpl(MethodImplOptions.Synchronized)]
-                remove { this.ei -= value; }
+                remove { this.zamowienieRowChangingEvent -= value; }
             }
 
             public event DataSet.zamowienieRowChangeEventHandler zamowienieRowChanged
             {
                 [MethodImpl(MethodImplOptions.Synchronized)]
-                add { this.ej += value; }
+                add { this.zamowienieRowChangedEvent += value; }
                 [MethodImpl(MethodImplOptions.Synchronized)]
-                remove { this.ej -= value; }
+                remove { this.zamowienieRowChangedEvent -= value; }
             }
 
             public event DataSet.zamowienieRowChangeEventHandler zamowienieRowDeleting
             {
                 [MethodImpl(MethodImplOptions.Synchronized)]
-                add { this.ek += value; }
+                add { this.zamowienieRowDeletingEvent += value; }
                 [MethodImpl(MethodImplOptions.Synchronized)]
-                remove { this.ek -= value; }
+                remove { this.zamowienieRowDeletingEvent -= value; }
             }
 
             public event DataSet.zamowienieRowChangeEventHandler zamowienieRowDeleted
             {
                 [MethodImpl(MethodImplOptions.Synchronized)]
-                add { this.el += value; }
+                add { this.zamowienieRowDeletedEvent += value; }
                 [MethodImpl(MethodImplOptions.Synchronized)]
-                remove { this.el -= value; }
+                remove { this.zamowienieRowDeletedEvent -= value; }
             }
 
             [DebuggerNonUserCode]
@@ -364,9 +364,9 @@ namespace KomunikacjaLANROREX
             protected override void OnRowChanged(DataRowChangeEventArgs e)
             {
                 base.OnRowChanged(e);
-                if (this.ej != null)
+                if (this.zamowienieRowChangedEvent != null)
                 {
-                    this.ej(this, new DataSet.zamowienieRowChangeEvent((DataSet.zamowienieRow)e.Row, e.Action));
+                    this.zamowienieRowChangedEvent(this, new DataSet.zamowienieRowChangeEvent((DataSet.zamowienieRow)e.Row, e.Action));
                 }
             }
 
@@ -374,9 +374,9 @@ namespace KomunikacjaLANROREX
             protected override void OnRowChanging(DataRowChangeEventArgs e)
             {
                 base.OnRowChanging(e);
-                if (this.ei != null)
+                if (this.zamowienieRowChangingEvent != null)
                 {
-                    this.ei(this, new DataSet.zamowienieRowChangeEvent((DataSet.zamowienieRow)e.Row, e.Action));
+                    this.zamowienieRowChangingEvent(this, new DataSet.zamowienieRowChangeEvent((DataSet.zamowienieRow)e.Row, e.Action));
                 }
             }
 
@@ -384,9 +384,9 @@ namespace KomunikacjaLANROREX
             protected override void OnRowDeleted(DataRowChangeEventArgs e)
             {
                 base.OnRowDeleted(e);
-                if (this.el != null)
+                if (this.zamowienieRowDeletedEvent != null)
                 {
-                    this.el(this, new DataSet.zamowienieRowChangeEvent((DataSet.zamowienieRow)e.Row, e.Action));
+                    this.zamowienieRowDeletedEvent(this, new DataSet.zamowienieRowChangeEvent((DataSet.zamowienieRow)e.Row, e.Action));
                 }
             }
 
@@ -394,9 +394,9 @@ namespace KomunikacjaLANROREX
             protected override void OnRowDeleting(DataRowChangeEventArgs e)
             {
                 base.OnRowDeleting(e);
-                if (this.ek != null)
+                if (this.zamowienieRowDeletingEvent != null)
                 {
-                    this.ek(this, new DataSet.zamowienieRowChangeEvent((DataSet.zamowienieRow)e.Row, e.Action));
+                    this.zamowienieRowDeletingEvent(this, new DataSet.zamowienieRowChangeEvent((DataSet.zamowienieRow)e.Row, e.Action));
                 }
             }
 

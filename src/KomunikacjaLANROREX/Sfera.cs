@@ -62,13 +62,13 @@ namespace elmeTia
                 string haslo = "";
 
                 MatchCollection matchCol = Regex.Matches(subConnectionString, "initial catalog=(?<baza>.*?)(;|$)", RegexOptions.IgnoreCase);
-                foreach (Match findClientID in matchCol) baza = findClientID.Groups["baza"].Value;
+                foreach (Match dopasowanie in matchCol) baza = dopasowanie.Groups["baza"].Value;
 
                 matchCol = Regex.Matches(subConnectionString, "user id=(?<login>.*?)(;|$)", RegexOptions.IgnoreCase);
-                foreach (Match findClientID in matchCol) login = findClientID.Groups["login"].Value;
+                foreach (Match dopasowanie in matchCol) login = dopasowanie.Groups["login"].Value;
 
                 matchCol = Regex.Matches(subConnectionString, "password=(?<haslo>.*?)(;|$)", RegexOptions.IgnoreCase);
-                foreach (Match findClientID in matchCol) haslo = findClientID.Groups["haslo"].Value;
+                foreach (Match dopasowanie in matchCol) haslo = dopasowanie.Groups["haslo"].Value;
                 #endregion
                 #region Generowanie parametrów połączenia
 
@@ -118,13 +118,13 @@ namespace elmeTia
                 string haslo = "";
 
                 MatchCollection matchCol = Regex.Matches(subConnectionString, "initial catalog=(?<baza>.*?)(;|$)", RegexOptions.IgnoreCase);
-                foreach (Match findClientID in matchCol) baza = findClientID.Groups["baza"].Value;
+                foreach (Match dopasowanie in matchCol) baza = dopasowanie.Groups["baza"].Value;
 
                 matchCol = Regex.Matches(subConnectionString, "user id=(?<login>.*?)(;|$)", RegexOptions.IgnoreCase);
-                foreach (Match findClientID in matchCol) login = findClientID.Groups["login"].Value;
+                foreach (Match dopasowanie in matchCol) login = dopasowanie.Groups["login"].Value;
 
                 matchCol = Regex.Matches(subConnectionString, "password=(?<haslo>.*?)(;|$)", RegexOptions.IgnoreCase);
-                foreach (Match findClientID in matchCol) haslo = findClientID.Groups["haslo"].Value;
+                foreach (Match dopasowanie in matchCol) haslo = dopasowanie.Groups["haslo"].Value;
                 #endregion
                 #region Generowanie parametrów połączenia
 
