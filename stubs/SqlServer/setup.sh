@@ -4,7 +4,7 @@
 # - the database master
 # - the Subiekt company database "Subiekt", owned by subiekt and marked as one (inspdm = true,
 #   nazwa = Subiekt), with the part of Subiekt GT's schema in subiekt.sql
-# - the product's own tables (src/KomunikacjaLANROREX/zzt_kze.sql, T-SQL), applied through the stand-in
+# - the product's own tables (src/zzt_kze.sql, T-SQL), applied through the stand-in
 #   with Mono's SqlClient as the program would
 # Starts PostgreSQL and the stand-in first (start.sh). Runs as root.
 set -euo pipefail
@@ -28,7 +28,7 @@ if [ -z "$(product_tables)" ]; then
         var c = new System.Data.SqlClient.SqlConnection(\"Data Source=127.0.0.1;Initial Catalog=Subiekt;User ID=subiekt;Password=subiekt\");
         c.Open();
         var k = c.CreateCommand();
-        k.CommandText = System.IO.File.ReadAllText(\"$here/../../src/KomunikacjaLANROREX/zzt_kze.sql\");
+        k.CommandText = System.IO.File.ReadAllText(\"$here/../../src/zzt_kze.sql\");
         k.ExecuteNonQuery();
         c.Close();" 2>&1)
     [ -n "$(product_tables)" ] || { echo "applying zzt_kze.sql through the stand-in failed: $out" >&2; exit 1; }
