@@ -53,18 +53,17 @@ namespace elmeTia
 
         private void Start2_Load(object sender, EventArgs e)
         {
-            XmlTextReader o;
+            XmlTextReader czytnik;
 
             if (start)
             {
-                FileInfo i;
-                i = new FileInfo(Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.CommonApplicationData), "InsERT", "InsERT GT", "Subiekt.xml"));
+                FileInfo plikXml = new FileInfo(Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.CommonApplicationData), "InsERT", "InsERT GT", "Subiekt.xml"));
 
-                if (i.Exists)
+                if (plikXml.Exists)
                 {
-                    o = new XmlTextReader(i.FullName);
-                    o.XmlResolver = null;
-                    o.Read();
+                    czytnik = new XmlTextReader(plikXml.FullName);
+                    czytnik.XmlResolver = null;
+                    czytnik.Read();
                 }
                 else
                 {
@@ -79,34 +78,34 @@ namespace elmeTia
 
                     if (ofdXML.ShowDialog() == DialogResult.OK)
                     {
-                        o = new XmlTextReader(ofdXML.FileName);
-                        o.XmlResolver = null;
+                        czytnik = new XmlTextReader(ofdXML.FileName);
+                        czytnik.XmlResolver = null;
                     }
                     else return;
                 }
 
-                while (o.Read())
+                while (czytnik.Read())
                 {
-                    if (o.Name == "sql_server")
+                    if (czytnik.Name == "sql_server")
                     {
-                        o.Read();
-                        txtSerwer.Text = o.Value;
-                        o.Read();
+                        czytnik.Read();
+                        txtSerwer.Text = czytnik.Value;
+                        czytnik.Read();
                     }
-                    else if (o.Name == "auth_mode")
+                    else if (czytnik.Name == "auth_mode")
                     {
-                        o.Read();
+                        czytnik.Read();
 
-                        if (o.Value == "WINDOWS") chbAutoryzacja.Checked = true;
-                        o.Read();
+                        if (czytnik.Value == "WINDOWS") chbAutoryzacja.Checked = true;
+                        czytnik.Read();
                     }
                 }
 
-                o.Close();
+                czytnik.Close();
             }
             else
             {
-                string[] s = ciagPolaczenia.Split(';');
+                string[] elementy = ciagPolaczenia.Split(';');
                 bool autoryzacja = false;
 
                 if (ciagPolaczenia.Contains("Integrated Security=True"))
@@ -117,7 +116,7 @@ namespace elmeTia
                     txtHaslo.Enabled = false;
                 }
 
-                foreach (string item in s)
+                foreach (string item in elementy)
                 {
                     if (item.Contains("Data Source=")) txtSerwer.Text = item.Split('=')[1];
                     if (item.Contains("Initial Catalog="))
@@ -168,9 +167,9 @@ namespace elmeTia
                     groupBox2.Enabled = true;
                 }
             }
-            catch (Exception g)
+            catch (Exception ex)
             {
-                Cl_Wspolna.Blad(g.Message);
+                Cl_Wspolna.Blad(ex.Message);
             }
             finally
             {
@@ -226,9 +225,9 @@ namespace elmeTia
 
                     innerConn.Open();
                     innerConn.ChangeDatabase(reader[0].ToString());
-                    object o = innerComm.ExecuteScalar();
+                    object nazwaFirmy = innerComm.ExecuteScalar();
 
-                    if (o != null) lista.Add(reader[0].ToString());
+                    if (nazwaFirmy != null) lista.Add(reader[0].ToString());
 
                     innerConn.Close();
                 }
@@ -304,9 +303,9 @@ namespace elmeTia
                         doc.Save(fsOut);
                         fsOut.Close();
                     }
-                    catch (Exception f)
+                    catch (Exception ex)
                     {
-                        Cl_Wspolna.Blad(f.Message);
+                        Cl_Wspolna.Blad(ex.Message);
                         return;
                     }
                     finally
@@ -320,15 +319,15 @@ namespace elmeTia
                         try
                         {
                             sqlConnection1.ConnectionString = polaczenie.ToString();
-                            SqlCommand co = sqlConnection1.CreateCommand();
-                            co.CommandType = CommandType.Text;
-                            co.CommandText = DecryptFile(Path.Combine(Application.StartupPath, plikSQL));
+                            SqlCommand komenda = sqlConnection1.CreateCommand();
+                            komenda.CommandType = CommandType.Text;
+                            komenda.CommandText = DecryptFile(Path.Combine(Application.StartupPath, plikSQL));
                             sqlConnection1.Open();
-                            co.ExecuteNonQuery();
+                            komenda.ExecuteNonQuery();
                         }
-                        catch (Exception f)
+                        catch (Exception ex)
                         {
-                            Cl_Wspolna.Blad(f.Message);
+                            Cl_Wspolna.Blad(ex.Message);
                             return;
                         }
                         finally
